@@ -2,7 +2,6 @@ namespace ASP
 {
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class tablet_transactionreporttablet_aspx : global::IPO_frmTRSReport, System.Web.IHttpHandler {
         
         /// <summary>
