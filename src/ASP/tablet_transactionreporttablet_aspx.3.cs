@@ -62,7 +62,7 @@ namespace ASP
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n    ");
             
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 542, 6, true });
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 527, 6, true });
             
             
             return @__ctrl;
@@ -73,7 +73,7 @@ namespace ASP
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("TRS Report");
             
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 571, 10, true });
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 540, 10, true });
             
             
             return @__ctrl;
@@ -92,7 +92,7 @@ namespace ASP
             __ctrl1 = this.__BuildControl__control5();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 548, 31, false });
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 533, 25, false });
             
             
             return @__ctrl;
@@ -103,7 +103,7 @@ namespace ASP
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\" language=\"javascript\" src=\"../js/common.js\"></script>\r\n");
             
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 579, 92, true });
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 558, 92, true });
             
             
             return @__ctrl;

@@ -22,7 +22,7 @@ namespace TRSReport.Tests
             Assert.Contains("bAdminUser = IsAdminUser('False');", page);
             Assert.Contains("var strMenuType = 'H';", page);
             Assert.Contains("document.title = String('TRS Report');", page);
-            Assert.Contains("document.getElementById('divResize').style.height", page);
+            Assert.Contains("document.getElementById('divResize').style.cssText", page);
             Assert.Contains("IPO Code :", page);
             Assert.Contains("Application No. :", page);
             Assert.Contains("Transaction Registration Slip", page);
