@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace TRSReport.Tests
@@ -18,14 +19,14 @@ namespace TRSReport.Tests
         }
 
         [Fact]
-        public void DownloadAnswersThePdfOfTheSlip()
+        public async Task DownloadAnswersThePdfOfTheSlip()
         {
             string url = Page + "?ClientId=C001&IPOCode=ABC";
             HttpResponseMessage response = site.PostBack(url, site.Get(url), "btnDownloadPDF");
             Assert.Equal("application/pdf", response.Content.Headers.ContentType.MediaType);
             Assert.Contains("filename=TRS_A100.pdf", response.Content.Headers.GetValues("Content-Disposition").Single());
             string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, response.Content.ReadAsByteArrayAsync().Result);
+            File.WriteAllBytes(file, await response.Content.ReadAsByteArrayAsync());
             ProcessStartInfo start = new ProcessStartInfo("pdftotext", "-layout " + file + " -") { UseShellExecute = false, RedirectStandardOutput = true };
             string text;
             using (Process pdftotext = Process.Start(start))
@@ -46,18 +47,17 @@ namespace TRSReport.Tests
         {
             string url = Page + "?ClientId=C001&IPOCode=ABC";
             string page = site.Get(url);
-            int before = Mails().Length;
+            string[] before = Mails();
             string attached = site.PostBackPage(url, page, "btnMail", "chkAttachedPdf", "on");
             Assert.Contains("The slip was emailed to ravi@example.com.", attached);
             string plain = site.PostBackPage(url, page, "btnMail");
             Assert.Contains("The slip was emailed to ravi@example.com.", plain);
-            string[] mails = Mails().OrderBy(File.GetLastWriteTimeUtc).Skip(before).Select(File.ReadAllText).ToArray();
+            string[] mails = Mails().Except(before).Select(File.ReadAllText).ToArray();
             Assert.Equal(2, mails.Length);
-            Assert.Contains("To: ravi@example.com", mails[0]);
-            Assert.Contains("ABC Ltd, Application No. A100", mails[0]);
-            Assert.Contains("TRS_A100.pdf", mails[0]);
-            Assert.Contains("application/pdf", mails[0]);
-            Assert.DoesNotContain("TRS_A100.pdf", mails[1]);
+            Assert.All(mails, mail => Assert.Contains("To: ravi@example.com", mail));
+            Assert.All(mails, mail => Assert.Contains("ABC Ltd, Application No. A100", mail));
+            Assert.All(mails, mail => Assert.Contains("<td>Cheque No. :</td><td>998877</td>", mail));
+            Assert.Single(mails, mail => mail.Contains("content-type: application/pdf; name=TRS_A100.pdf"));
         }
 
         [Fact]
