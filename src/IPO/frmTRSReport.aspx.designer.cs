@@ -1,6 +1,6 @@
 //------------------------------------------------------------------------------
-// The controls of the TRS pages that the code-behind reaches. The compiled page assigns every
-// one of them; the tablet page only those its markup holds, and the others stay null there.
+// The controls of the TRS pages that the code-behind reaches. The compiled page assigns all but
+// imgPrint; the tablet page only those its markup holds, and the others stay null there.
 //------------------------------------------------------------------------------
 
 public partial class IPO_frmTRSReport

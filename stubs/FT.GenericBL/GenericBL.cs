@@ -49,7 +49,7 @@ namespace FT
                 return new LoggedinUser
                 {
                     ClientId = ConfigurationManager.AppSettings["LoggedinUserClientId"],
-                    LoginThroughOdin = bool.Parse(ConfigurationManager.AppSettings["LoggedinUserLoginThroughOdin"] ?? "false")
+                    LoginThroughOdin = bool.Parse(ConfigurationManager.AppSettings["LoggedinUserExternalLogin"] ?? "false")
                 };
             }
         }
