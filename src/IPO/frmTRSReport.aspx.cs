@@ -28,11 +28,19 @@ public partial class IPO_frmTRSReport : System.Web.UI.Page
         {
             rfvClientId.Enabled = FT.GenericBL.GenericConfigManager.IsAdminUser;
         }
+        if (!FT.GenericBL.GenericConfigManager.IsAdminUser)
+        {
+            // other users see their own slips only, whatever client the query string or the posted field names
+            hidClientId.Value = FT.SessionManager.GetLoggedinUser.ClientId;
+        }
         if (IsPostBack)
         {
             return;
         }
-        hidClientId.Value = Request.QueryString["ClientId"] ?? "";
+        if (FT.GenericBL.GenericConfigManager.IsAdminUser)
+        {
+            hidClientId.Value = Request.QueryString["ClientId"] ?? "";
+        }
         hidGroupId.Value = Request.QueryString["GroupId"] ?? "";
         hidWalkinClient.Value = Request.QueryString["WalkinClient"] ?? "";
         hidIPOCode.Value = Request.QueryString["IPOCode"] ?? "";

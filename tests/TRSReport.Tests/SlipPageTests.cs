@@ -99,6 +99,8 @@ namespace TRSReport.Tests
             string page = site.PostBackPage(Page, first, "btnShow", "txtIPOCode", "ABC", "txtRevision", "", "txtClientId", "C002");
             Assert.Equal("A100", SiteFixture.Label(page, "lblAppNoVal"));
             Assert.Equal("C001", SiteFixture.Label(page, "lblClientIdVal"));
+            string named = site.Get(Page + "?ClientId=C002&IPOCode=ABC");
+            Assert.Equal("C001", SiteFixture.Label(named, "lblClientIdVal"));
         }
     }
 

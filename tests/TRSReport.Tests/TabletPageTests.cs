@@ -23,6 +23,8 @@ namespace TRSReport.Tests
             Assert.Equal("State Bank", SiteFixture.Label(page, "lblASBABank"));
             Assert.Contains("id=\"ctl00_ctplcMainContents_imgPrint\"", page);
             Assert.Contains("src=\"js/scripts.js\"", page);
+            Assert.True(page.IndexOf("<form") < page.IndexOf("PageRequestManager._initialize"));
+            Assert.DoesNotContain("ASBA Bank :", site.Get(Page + "?ClientId=C001&IPOCode=ABC&Revision=2"));
             Assert.DoesNotContain("imgPrint", site.Get(Page + "?ClientId=C001&IPOCode=NONE"));
         }
     }

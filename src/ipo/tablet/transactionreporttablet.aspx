@@ -65,10 +65,10 @@
         }    
     </script>
 
-    <asp:ScriptManager ID="ScriptManager1" runat="server">
-    </asp:ScriptManager>
     <!-- Window area start(e.g. down/middle area) -->
     <form id="Form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server">
+        </asp:ScriptManager>
         <div id="divPopUpBg">
             <!-- Popup background -->
             <table style="background-color: Gray;">
@@ -127,7 +127,7 @@
                         </td>
                 </tr>
 
-                <tr id="trASBABank">
+                <tr id="trASBABank" runat="server">
                     <td class="lblFld">
                             <cc1:FTWebLiteral ID="FTWebLiteral26" runat="server" Text="ASBA Bank :"></cc1:FTWebLiteral>
                         </td>
