@@ -9,19 +9,19 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControltrDPId() {
             System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
             
-    // When an activator is registered, every control below is resolved through it instead of being
-    // constructed directly.
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            // When an activator is registered, the row is resolved through it instead of being
+            // constructed directly.
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        // The cast assumes the activator returns an HtmlTableRow for this type; any other object
-        // makes it throw InvalidCastException here.
-        @__ctrl = (System.Web.UI.HtmlControls.HtmlTableRow)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow));
-    }
-    else {
-        // With no activator, the plain constructor gives a default row.
-        @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
-    }
+            if (serviceProvider != null) {
+                // The cast assumes the activator returns an HtmlTableRow for this type; any other
+                // object makes it throw InvalidCastException here.
+                @__ctrl = (System.Web.UI.HtmlControls.HtmlTableRow)serviceProvider.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow));
+            }
+            else {
+                // With no activator, the plain constructor gives a default row.
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            }
 
             // The field is assigned before the ID and children are set, so it is never null once
             // this method has returned.
@@ -55,18 +55,18 @@ namespace ASP
         private global::FTWebControl.FTWebLiteral __BuildControlFTWebLiteral24() {
             global::FTWebControl.FTWebLiteral @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (global::FTWebControl.FTWebLiteral)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral));
-    }
-    else {
-        @__ctrl = new global::FTWebControl.FTWebLiteral();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (global::FTWebControl.FTWebLiteral)serviceProvider.GetService(typeof(global::FTWebControl.FTWebLiteral));
+            }
+            else {
+                @__ctrl = new global::FTWebControl.FTWebLiteral();
+            }
 
             // Storing the control in FTWebLiteral24 lets page code read or replace the caption.
             this.FTWebLiteral24 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FTWebLiteral24";
+            @__ctrl.ID = "FTWebLiteral24";
             @__ctrl.Text = "Client Beneficiary Id :";
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 21658, 103, false });
             return @__ctrl;
@@ -121,20 +121,20 @@ namespace ASP
         private global::FTWebControl.FTWebLabel __BuildControllblClientDPNoVal() {
             global::FTWebControl.FTWebLabel @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (global::FTWebControl.FTWebLabel)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLabel));
-    }
-    else {
-        @__ctrl = new global::FTWebControl.FTWebLabel();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (global::FTWebControl.FTWebLabel)serviceProvider.GetService(typeof(global::FTWebControl.FTWebLabel));
+            }
+            else {
+                @__ctrl = new global::FTWebControl.FTWebLabel();
+            }
 
             // The skin is applied before CssClass is set, so "lblVal" overrides any CssClass that
             // comes from the theme skin.
             this.lblClientDPNoVal = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "lblClientDPNoVal";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblClientDPNoVal";
             @__ctrl.CssClass = "lblVal";
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 21869, 88, false });
             return @__ctrl;
@@ -186,14 +186,14 @@ namespace ASP
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControltrBeneficiary() {
             System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (System.Web.UI.HtmlControls.HtmlTableRow)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow));
-    }
-    else {
-        @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (System.Web.UI.HtmlControls.HtmlTableRow)serviceProvider.GetService(typeof(System.Web.UI.HtmlControls.HtmlTableRow));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            }
 
             this.trBeneficiary = @__ctrl;
             @__ctrl.ID = "trBeneficiary";
@@ -313,14 +313,14 @@ namespace ASP
         private System.Web.UI.WebControls.GridView __BuildControlgvBidDetails() {
             System.Web.UI.WebControls.GridView @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (System.Web.UI.WebControls.GridView)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.GridView));
-    }
-    else {
-        @__ctrl = new System.Web.UI.WebControls.GridView();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (System.Web.UI.WebControls.GridView)serviceProvider.GetService(typeof(System.Web.UI.WebControls.GridView));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.GridView();
+            }
 
             this.gvBidDetails = @__ctrl;
             // The skin is applied first, so the style settings after it take precedence over the
@@ -354,18 +354,18 @@ namespace ASP
         private global::FTWebControl.FTWebButton __BuildControlbtnMail() {
             global::FTWebControl.FTWebButton @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (global::FTWebControl.FTWebButton)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebButton));
-    }
-    else {
-        @__ctrl = new global::FTWebControl.FTWebButton();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (global::FTWebControl.FTWebButton)serviceProvider.GetService(typeof(global::FTWebControl.FTWebButton));
+            }
+            else {
+                @__ctrl = new global::FTWebControl.FTWebButton();
+            }
 
             this.btnMail = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "btnMail";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnMail";
             @__ctrl.Text = "Email";
             @__ctrl.CssClass = "btn1";
             // Tab indexes 8, 9 and 10 make the keyboard order Email, then the attach checkbox,
@@ -382,14 +382,14 @@ namespace ASP
         private System.Web.UI.WebControls.CheckBox __BuildControlchkAttachedPdf() {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (System.Web.UI.WebControls.CheckBox)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.CheckBox));
-    }
-    else {
-        @__ctrl = new System.Web.UI.WebControls.CheckBox();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (System.Web.UI.WebControls.CheckBox)serviceProvider.GetService(typeof(System.Web.UI.WebControls.CheckBox));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            }
 
             this.chkAttachedPdf = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -404,18 +404,18 @@ namespace ASP
         private global::FTWebControl.FTWebButton __BuildControlbtnDownloadPDF() {
             global::FTWebControl.FTWebButton @__ctrl;
             
-    System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
 
-    if (serviceProvider != null) {
-        @__ctrl = (global::FTWebControl.FTWebButton)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebButton));
-    }
-    else {
-        @__ctrl = new global::FTWebControl.FTWebButton();
-    }
+            if (serviceProvider != null) {
+                @__ctrl = (global::FTWebControl.FTWebButton)serviceProvider.GetService(typeof(global::FTWebControl.FTWebButton));
+            }
+            else {
+                @__ctrl = new global::FTWebControl.FTWebButton();
+            }
 
             this.btnDownloadPDF = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "btnDownloadPDF";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnDownloadPDF";
             @__ctrl.Text = "Download";
             @__ctrl.CssClass = "btn1";
             @__ctrl.TabIndex = ((short)(10));
