@@ -102,8 +102,7 @@ namespace ASP
         private void __BuildControl__control69(System.Web.UI.HtmlControls.HtmlTableCellCollection __ctrl) {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl1;
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl2;
-            // The caption cell comes from a builder not shown in this file. It is added first so
-            // it renders in the left column.
+            // The caption cell is added first, so it renders in the left column.
             __ctrl1 = this.__BuildControl__control70();
             __ctrl.Add(__ctrl1);
             __ctrl2 = this.__BuildControl__control73();
@@ -252,8 +251,8 @@ namespace ASP
         }
         
         /// <summary>
-        /// Value cell for the amount row. No class attribute is set on this td, unlike the other
-        /// cells in this file, so it renders without "fs12 tc3".
+        /// Value cell for the amount row. No class attribute is set on this td, unlike the slip's
+        /// other value cells, so it renders without "fs12 tc3".
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control80() {
@@ -309,8 +308,8 @@ namespace ASP
         }
         
         /// <summary>
-        /// Caption literal for the client id. Its builder is not referenced by any cell builder in
-        /// this file, so its parent is attached elsewhere in the class.
+        /// Caption literal for the client id. No cell holds it: __BuildControlfdTRSDetails adds it
+        /// to the fieldset itself.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebLiteral __BuildControlFTWebLiteral12() {

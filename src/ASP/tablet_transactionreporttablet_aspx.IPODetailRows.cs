@@ -269,8 +269,8 @@ namespace ASP
         {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             // The caption cell of the UCC row uses the "lblFld" class, while the caption cells of
-            // the other rows in this part use "fs12 tc3". Changing either class changes how this
-            // row lines up against its neighbours.
+            // the other rows use "fs12 tc3". Changing either class changes how this row lines up
+            // against its neighbours.
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "lblFld");
             System.Web.UI.LiteralControl __ctrl1;
