@@ -8,7 +8,7 @@
 
 
     <link rel="Stylesheet" type="text/css" href="css/newipostyle.css" />
-    <script language="javascript2" type="text/javascript" src="js/scripts.js"></script>
+    <script language="javascript" type="text/javascript" src="js/scripts.js"></script>
 
     <script type="text/javascript">
         function openWin() {
